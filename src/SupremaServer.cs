@@ -1,7 +1,8 @@
 namespace SupremaServer
 {
     /// <summary>
-    /// Stand-in for the Suprema server that the caller makes and hands to the Suprema connectors, which share it.
+    /// Stand-in for the Suprema server that the caller makes and hands to the Suprema connectors,
+    /// which share it.
     /// </summary>
     public class SupremaServer
     {
