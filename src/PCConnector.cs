@@ -1,0 +1,16 @@
+using DeviceConnections;
+
+namespace PCConnectorForm
+{
+    public class PCConnector : DeviceConnection
+    {
+        public PCConnector(string idDevice, string name, string location, string ip, string code, bool timeDevice, bool accessDevice, bool deleteMovimentsAfterImport)
+            : base(idDevice, name, location, timeDevice, accessDevice, deleteMovimentsAfterImport)
+        {
+            Ip = ip;
+            Code = code;
+        }
+
+        public string Code { get; private set; }
+    }
+}

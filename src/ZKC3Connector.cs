@@ -1,0 +1,17 @@
+using DeviceConnections;
+
+namespace ZKC3Connector
+{
+    public class ZKC3Connector : DeviceConnection
+    {
+        public ZKC3Connector(string idDevice, string name, string location, int password, string ip, int port, bool enable, int machineNumber, bool timeDevice, bool accessDevice, bool deleteMovimentsAfterImport)
+            : base(idDevice, name, location, timeDevice, accessDevice, deleteMovimentsAfterImport)
+        {
+            Password = password;
+            Ip = ip;
+            Port = port;
+            Enable = enable;
+            MachineNumber = machineNumber;
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using DeviceConnections;
+
+namespace ZkUSB_DeviceConnector
+{
+    public class ZkUSB_Connector : DeviceConnection
+    {
+        public ZkUSB_Connector(string idDevice, string name, string location, int password, string ip, int port, bool enable, int machineNumber, bool timeDevice, bool accessDevice, bool deleteMovimentsAfterImport)
+            : base(idDevice, name, location, timeDevice, accessDevice, deleteMovimentsAfterImport)
+        {
+            Password = password;
+            Ip = ip;
+            Port = port;
+            Enable = enable;
+            MachineNumber = machineNumber;
+        }
+    }
+}
