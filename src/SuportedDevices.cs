@@ -143,7 +143,7 @@ namespace DeviceConnections
         /// changes the caller makes to doorDevices or kspIdDevRelations are visible to the
         /// connector.
         /// </summary>
-        public static DeviceConnection KimaldiDevice(string idDevice ,string name,string location,string ip,int port,Hashtable doorDevices,DeviceConnection.KimaldiCardType cardType,bool button, System.Collections.Hashtable kspIdDevRelations, bool timeDevice, bool accessDevice, bool deleteMovimentsAfterImport)
+        public static DeviceConnection KimaldiDevice(string idDevice, string name, string location, string ip, int port, Hashtable doorDevices, DeviceConnection.KimaldiCardType cardType, bool button, Hashtable kspIdDevRelations, bool timeDevice, bool accessDevice, bool deleteMovimentsAfterImport)
         {
             DeviceConnection device = new KimaldiConnectorForm.KimaldiConnector(idDevice, name,location,ip,port,doorDevices,cardType,button, kspIdDevRelations, timeDevice, accessDevice, deleteMovimentsAfterImport);
             return device;
