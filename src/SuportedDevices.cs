@@ -151,7 +151,7 @@ namespace DeviceConnections
         }
 
         /// <summary>
-        /// The fourth-from-last numeric slot is serialNumber here but machineNumber in
+        /// The third-from-last numeric slot is serialNumber here but machineNumber in
         /// AnvizConnectorT50. Both are ints in the same position, so the compiler will not catch a
         /// swapped call between the two.
         /// </summary>
